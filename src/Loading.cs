@@ -1,0 +1,5 @@
+public class Loading
+{
+	public static string nextScene;
+	public static int NADMOB;
+}

@@ -1,0 +1,4 @@
+public class paraGlobal
+{
+	public static bool EnableParticle;
+}
