@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 var dialog = new StartDialog { sub = new GameObject(), checkbanner = true };
-foreach (var message in new[] { "Update", "OnDisable" })
+foreach (var message in "Update OnDisable".Split())
 {
 	dialog.SendMessage(message);
 	Console.WriteLine($"{message}: y {dialog.sub.transform.localPosition.y}, time {Time.timeScale}, paused {AudioListener.pause}, banner {Admob.bannerShown}");

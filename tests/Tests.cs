@@ -12,6 +12,7 @@ public class Tests
 		dialog.SendMessage("OnDisable");
 		dialog.SendMessage("Update");
 		Assert.Equal((0f, 0f, true, false), state());
+		new StartDialog().SendMessage("Update");
 		dialog.SendMessage("OnDisable");
 		Assert.Equal((5f, 1f, false, true), state());
 	}
