@@ -1,6 +1,7 @@
 // Stand-in for HOTween: a tween completes at once.
 namespace Holoville.HOTween {
 	public enum EaseType { EaseOutBounce }
+	public enum UpdateType { TimeScaleIndependentUpdate }
 	public enum CallbackType { OnComplete }
 	public class TweenParms {
 		internal System.Action<object> tween;
@@ -9,6 +10,7 @@ namespace Holoville.HOTween {
 			return this;
 		}
 		public TweenParms Ease(EaseType easeType) => this;
+		public TweenParms UpdateType(UpdateType type) => this;
 		public void ApplyCallback(CallbackType type, Core.TweenDelegate.TweenCallback callback) => callback();
 	}
 	public class HOTween {

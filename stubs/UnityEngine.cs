@@ -4,7 +4,7 @@ using static System.Reflection.BindingFlags;
 namespace UnityEngine;
 
 public class MonoBehaviour {
-	public void SendMessage(string methodName) => GetType().GetMethod(methodName, Instance | Public | NonPublic).Invoke(this, null);
+	public void SendMessage(string methodName) => GetType().GetMethod(methodName, Instance | NonPublic).Invoke(this, null);
 }
 public class GameObject { public Transform transform = new(); }
 public class Transform { public Vector3 localPosition; }

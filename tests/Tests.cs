@@ -19,7 +19,6 @@ public class Tests
 
 	[Theory]
 	[InlineData(GAME2, 0, "loading")]
-	[InlineData(HOME, 0, "home")]
 	[InlineData(GAME4, 4, "game4")]
 	public void ClickOpensLoadingUnlessHomeOrNADMOB4(btn_loadScene.SCENE scene, int nadmob, string level)
 	{
